@@ -101,11 +101,6 @@ internal sealed class AppDriver : IDisposable
     }
 
     /// <summary>
-    /// Finds a child control of the form by name.
-    /// </summary>
-    public T Control<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).First(c => c is T);
-
-    /// <summary>
     /// Gets the texts of the top-level nodes and their children, as "Parent/Child/Grandchild".
     /// </summary>
     public List<string> NodePaths()
@@ -125,35 +120,70 @@ internal sealed class AppDriver : IDisposable
     }
 
     /// <summary>
-    /// Runs the action, answering the first modal dialog it opens; returns the dialog's window.
+    /// Finds a child control by name.
     /// </summary>
-    public static string AnswerDialog(Action action, DialogResult answer)
+    public static T Find<T>(Control parent, string name) where T : Control =>
+        (T)parent.Controls.Find(name, true).First(c => c is T);
+
+    /// <summary>
+    /// Runs the action, handing each modal dialog it opens to the handler.
+    /// </summary>
+    public static void OnDialog(Action action, Action<Form> handler)
     {
-        string text = null;
+        HashSet<Form> handled = [];
         using System.Windows.Forms.Timer timer = new() { Interval = 50 };
         timer.Tick += (sender, e) =>
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-
-            if (dialog != null)
+            if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && !handled.Contains(f)) is Form dialog)
             {
-                timer.Stop();
-                text = DialogText(dialog);
-                dialog.DialogResult = answer;
+                handled.Add(dialog);
+                handler(dialog);
             }
         };
         timer.Start();
         action();
+        Application.DoEvents();
+        Assert.True(handled.Count > 0, "No dialog was shown.");
+    }
+
+    /// <summary>
+    /// Runs the action, answering the message boxes it shows; returns their messages.
+    /// </summary>
+    public static string AnswerDialog(Action action, DialogResult answer)
+    {
+        string text = "";
+        OnDialog(action, dialog =>
+        {
+            // Mono's message box keeps its message in a field
+            text += dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)
+                ?.GetValue(dialog) as string + Environment.NewLine;
+            dialog.DialogResult = answer;
+        });
         return text;
     }
 
     /// <summary>
-    /// Gets the message of a dialog: Mono's message box keeps it in a field.
+    /// Loads the configuration file that the form saved.
     /// </summary>
-    private static string DialogText(Form dialog)
+    public static AutoReportConfig LoadSaved()
     {
-        FieldInfo field = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-        return field?.GetValue(dialog) as string ?? dialog.Text;
+        AutoReportConfig config = new();
+        Assert.True(config.Load(ConfigFileName, out string errMsg), errMsg);
+        return config;
+    }
+
+    /// <summary>
+    /// Pumps messages until the condition holds or two seconds pass.
+    /// </summary>
+    public static void WaitFor(Func<bool> condition)
+    {
+        DateTime deadline = DateTime.UtcNow.AddSeconds(2);
+
+        while (!condition() && DateTime.UtcNow < deadline)
+        {
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
     }
 
     public void Dispose()

@@ -856,7 +856,7 @@ public partial class FrmMain : Form
             TreeNode newNode = CreateGroupNode(newTaskConfig);
 
             tvTasks.Insert(tvTasks.SelectedNode.Parent, newNode, config.Tasks, newTaskConfig);
-            tvTasks.SelectedNode = newNode.FirstNode;
+            tvTasks.SelectedNode = newNode;
             ctrlTask.SetFocus();
             Modified = true;
         }
@@ -866,7 +866,7 @@ public partial class FrmMain : Form
             newReportConfig.Prefix += Phrases.CopySuffix;
             newReportConfig.Parent = config.Tasks;
             ScadaUtils.RestoreHierarchy(newReportConfig);
-            TreeNode newNode = TreeViewExtensions.CreateNode(newReportConfig.Prefix, ChooseNodeImage(""), newReportConfig);
+            TreeNode newNode = TreeViewExtensions.CreateNode(newReportConfig.Prefix, ChooseNodeImage(newReportConfig), newReportConfig);
 
             // A report is pasted next to the selected report, or into the selected task; with any
             // other node selected it is not inserted.
