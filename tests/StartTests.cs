@@ -58,7 +58,9 @@ public class StartTests
         string productDict = Path.Combine(langDir, "ScadaAutoReport.ru-RU.xml");
         string commonDict = Path.Combine(langDir, "ScadaCommon.ru-RU.xml");
         File.WriteAllText(productDict,
-            File.ReadAllText(Path.Combine(langDir, "ScadaAutoReport.en-GB.xml")).Replace(">Tasks<", ">Задания<"));
+            File.ReadAllText(Path.Combine(langDir, "ScadaAutoReport.en-GB.xml")).Replace(">Tasks<", ">Задания<")
+            .Replace("<Phrase key=\"ProductName\">",
+                "<Phrase key=\"btnApply\">Применить</Phrase><Phrase key=\"miCollapseAll\">Свернуть</Phrase><Phrase key=\"ProductName\">"));
         File.Copy(Path.Combine(langDir, "ScadaCommon.en-GB.xml"), commonDict, true);
 
         try
@@ -68,6 +70,8 @@ public class StartTests
             AppDriver.WaitFor(() => lblCurDate.Text != "15.02.2008");
 
             Assert.Equal("Задания", app.Tree.Nodes[3].Text);
+            Assert.Equal("Применить", app.Get<ToolStripButton>("btnApply").Text);
+            Assert.Equal("Свернуть", app.Get<ToolStripMenuItem>("miCollapseAll").Text);
             Assert.Equal(DateTime.Now.ToString("d", CultureInfo.GetCultureInfo("ru-RU")), lblCurDate.Text);
         }
         finally

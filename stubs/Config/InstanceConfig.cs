@@ -12,7 +12,7 @@ public class InstanceConfig
     /// <summary>
     /// The default configuration file name.
     /// </summary>
-    public const string DefaultFileName = "ScadaInstanceConfig.xml";
+    private const string DefaultFileName = "ScadaInstanceConfig.xml";
 
 
     /// <summary>

@@ -10,11 +10,6 @@ namespace Scada;
 public class AppDirs
 {
     /// <summary>
-    /// Gets the directory of the executable file.
-    /// </summary>
-    public string ExeDir { get; private set; } = "";
-
-    /// <summary>
     /// Gets the instance directory that holds the application directory.
     /// </summary>
     public string InstanceDir { get; private set; } = "";
@@ -40,11 +35,11 @@ public class AppDirs
     /// </summary>
     public void Init(Assembly assembly)
     {
-        ExeDir = ScadaUtils.NormalDir(Path.GetDirectoryName(assembly.Location));
-        InstanceDir = ScadaUtils.NormalDir(Path.GetDirectoryName(ExeDir.TrimEnd(Path.DirectorySeparatorChar)));
-        ConfigDir = ExeDir + "Config" + Path.DirectorySeparatorChar;
-        LangDir = ExeDir + "Lang" + Path.DirectorySeparatorChar;
-        LogDir = ExeDir + "Log" + Path.DirectorySeparatorChar;
+        string exeDir = Path.GetDirectoryName(assembly.Location);
+        InstanceDir = ScadaUtils.NormalDir(Path.GetDirectoryName(exeDir));
+        ConfigDir = ScadaUtils.NormalDir(Path.Combine(exeDir, "Config"));
+        LangDir = ScadaUtils.NormalDir(Path.Combine(exeDir, "Lang"));
+        LogDir = ScadaUtils.NormalDir(Path.Combine(exeDir, "Log"));
     }
 
     /// <summary>
