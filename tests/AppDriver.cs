@@ -21,7 +21,7 @@ internal sealed class AppDriver : IDisposable
         <AutoReportConfig>
           <ReportTypes>
             <ReportType>
-              <Name>HistDataRep</Name>
+              <Name>EnergyRep</Name>
               <DisplayName>Historical data</DisplayName>
               <SupportedFormats><Format>Pdf</Format><Format>Xlsx</Format></SupportedFormats>
               <CustomArgs><Option name="Period" value="1" /></CustomArgs>
@@ -31,7 +31,7 @@ internal sealed class AppDriver : IDisposable
             <Task>
               <TaskOptions><ID>3</ID><Name>Daily</Name><Active>true</Active></TaskOptions>
               <Reports>
-                <Report><TypeName>HistDataRep</TypeName><Prefix>DayRep</Prefix><Format>Xlsx</Format></Report>
+                <Report><TypeName>EnergyRep</TypeName><Prefix>DayRep</Prefix><Format>Xlsx</Format></Report>
               </Reports>
             </Task>
           </Tasks>

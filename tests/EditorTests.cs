@@ -47,7 +47,7 @@ public class EditorTests
         Control ctrl = app.Get<Control>("ctrlReportType");
 
         Assert.True(ctrl.Visible);
-        Assert.Equal("HistDataRep", AppDriver.Find<TextBox>(ctrl, "txtName").Text);
+        Assert.Equal("EnergyRep", AppDriver.Find<TextBox>(ctrl, "txtName").Text);
         Assert.Equal("PDF, XLSX", AppDriver.Find<TextBox>(ctrl, "txtSupportedFormats").Text);
         ListViewItem arg = AppDriver.Find<ListView>(ctrl, "lvCustomArgs").Items[0];
         Assert.Equal(("Period", "1"), (arg.Text, arg.SubItems[1].Text));
@@ -91,7 +91,7 @@ public class EditorTests
         app.Click("btnApply");
 
         ReportConfig saved = AppDriver.LoadSaved().Tasks[0].Reports[1];
-        Assert.Equal(("HistDataRep", "Monthly", false, OutputFormat.Xlsx, "Day"),
+        Assert.Equal(("EnergyRep", "Monthly", false, OutputFormat.Xlsx, "Day"),
             (saved.TypeName, saved.Prefix, saved.Active, saved.Format, saved.ArchiveCode));
     }
 

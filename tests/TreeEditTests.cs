@@ -22,6 +22,25 @@ public class TreeEditTests
     }
 
     [Fact]
+    public void PasteTask_WithOtherNodeSelected_GoesToEndOfTasks()
+    {
+        using AppDriver app = new();
+        app.Select("Tasks", "Daily");
+        app.Click("btnCopy");
+        app.Select("Tasks", "Daily", "DayRep");
+        app.Click("btnPaste");
+        app.Select("General Options");
+        app.Click("btnPaste");
+
+        TreeNode tasksNode = app.Node("Tasks");
+        Assert.Equal([3, 4, 5], tasksNode.Nodes.Cast<TreeNode>().Select(n => ((TaskConfig)n.Tag).TaskOptions.ID));
+        Assert.Same(tasksNode.LastNode, app.Tree.SelectedNode);
+        Assert.Equal(["DayRep"], app.Node("Tasks", "Daily").Nodes.Cast<TreeNode>().Select(n => n.Text));
+        app.Click("btnApply");
+        Assert.Equal([3, 4, 5], AppDriver.LoadSaved().Tasks.Select(t => t.TaskOptions.ID));
+    }
+
+    [Fact]
     public void CutPasteReport_MovesItToAnotherTask()
     {
         using AppDriver app = new();

@@ -855,7 +855,8 @@ public partial class FrmMain : Form
             ScadaUtils.RestoreHierarchy(newTaskConfig);
             TreeNode newNode = CreateGroupNode(newTaskConfig);
 
-            tvTasks.Insert(tvTasks.SelectedNode.Parent, newNode, config.Tasks, newTaskConfig);
+            TreeNode taskListNode = tvTasks.Nodes.Cast<TreeNode>().First(node => node.Tag == config.Tasks);
+            tvTasks.Insert(taskListNode, newNode, config.Tasks, newTaskConfig);
             tvTasks.SelectedNode = newNode;
             ctrlTask.SetFocus();
             Modified = true;
