@@ -113,7 +113,7 @@ public partial class CtrlConnection : UserControl
 
     private void ctrlDbConnection_ConnectionOptionsChanged(object sender, EventArgs e)
     {
-        if (connectionOptions != null)
+        if (dbConnectionOptions != null)
             OnObjectChanged(TreeUpdateTypes.None);
     }
 }

@@ -179,7 +179,7 @@ namespace Scada.AutoReport.Config.Controls
         /// </summary>
         private void SetFormatSelected(OutputFormat format)
         {
-            rbPdf.Checked = true;
+            rbPdf.Checked = false;
             rbXml2003.Checked = false;
             rbXlsx.Checked = false;
             rbHtml.Checked = false;
