@@ -1,4 +1,3 @@
-using Scada.AutoReport.Config.Controls;
 using Scada.Forms;
 using Scada.Lang;
 using Scada.Report;
@@ -12,9 +11,9 @@ namespace Scada.AutoReport.Config.Controls;
 public partial class CtrlReportType : UserControl
 {
     /// <summary>
-    /// Конфигурации для типа отчёта
+    /// Конфигурация типа отчёта
     /// </summary>
-    private ReportTypeConfig reportTypeConfigs;
+    private ReportTypeConfig reportTypeConfig;
 
 
     /// <summary>
@@ -24,7 +23,7 @@ public partial class CtrlReportType : UserControl
     {
         InitializeComponent();
         SetColumnNames();
-        reportTypeConfigs = null;
+        reportTypeConfig = null;
     }
 
     /// <summary>
@@ -32,14 +31,14 @@ public partial class CtrlReportType : UserControl
     /// </summary>
     internal ReportTypeConfig ReportTypeConfig
     {
-        get => reportTypeConfigs;
+        get => reportTypeConfig;
         set
         {
             // The getter returns null while the fields are being refreshed, so code reached during
             // ShowOptions never sees a half-shown config.
-            reportTypeConfigs = null;
+            reportTypeConfig = null;
             ShowOptions(value);
-            reportTypeConfigs = value;
+            reportTypeConfig = value;
         }
     }
 
