@@ -18,7 +18,7 @@ public partial class CtrlGeneral : UserControl
         /// <summary>
         /// Gets or sets the culture information.
         /// </summary>
-        public System.Globalization.CultureInfo? CultureInfo { get; set; }
+        public CultureInfo? CultureInfo { get; set; }
 
         /// <inheritdoc/>
         public override string ToString() =>
@@ -305,7 +305,7 @@ public partial class CtrlGeneral : UserControl
             {
                 // Setting the text fires txtReportDir_TextChanged, which stores the folder and
                 // raises ObjectChanged.
-                textBox.Text = Scada.ScadaUtils.NormalDir(folderBrowserDialog.SelectedPath);
+                textBox.Text = ScadaUtils.NormalDir(folderBrowserDialog.SelectedPath);
             }
         }
     }
